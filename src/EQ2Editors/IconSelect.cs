@@ -1,0 +1,349 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+using MySql.Data.MySqlClient;
+
+namespace EQ2Editors
+{
+    public partial class IconSelect : Form
+    {
+        public IconSelect()
+        {
+            InitializeComponent();
+        }
+
+        private void IconSelect_Load(object sender, EventArgs e)
+        {
+            Font nameFont = new Font(tvIcons.Font, FontStyle.Regular);
+            TreeNode tn;
+            TreeNode root1 = new TreeNode();
+            TreeNode root2 = new TreeNode();
+            TreeNode root3 = new TreeNode();
+            TreeNode root4 = new TreeNode();
+
+            root1.Text = "Item Icons";
+            root2.Text = "AA Icons";
+            root3.Text = "Spell Icons";
+            root4.Text = "HO Icons";
+
+            foreach (string filename in Directory.EnumerateFiles("./Icons","*.dds"))
+            {             
+                tn = new TreeNode();
+                tn.Name = filename;
+                tn.Text = filename.Substring(filename.LastIndexOf("\\") + 1);
+
+                if (tn.Name.Contains("icon_is"))
+                {
+                    root1.Nodes.Add(tn);
+                }
+
+                if (tn.Name.Contains("icon_ss"))
+                {
+                    root3.Nodes.Add(tn);
+                }
+
+                if (tn.Name.Contains("icon_os"))
+                {
+                    root4.Nodes.Add(tn);
+                }
+
+                if (tn.Name.Contains("icon_as"))
+                {
+                    root2.Nodes.Add(tn);
+                }
+               
+            }
+
+            #region Set Selection Category
+            //1 = Spell, 2 = Item, 3 = AA, 4 = HO, 5 = ALL
+            if (Main.m_iconSelect == 2)
+            {
+                tvIcons.Nodes.Add(root1);
+
+                Text = "Item " + Text;
+            }
+
+            if (Main.m_iconSelect == 1)
+            {
+                tvIcons.Nodes.Add(root3);
+
+                Text = "Spell " + Text;
+            }
+
+            if (Main.m_iconSelect == 3)
+            {
+                tvIcons.Nodes.Add(root2);
+                
+                Text = "AA " + Text;
+            }
+
+            if (Main.m_iconSelect == 4)
+            {
+                tvIcons.Nodes.Add(root4);
+
+                Text = "HO " + Text;
+            }
+
+            if (Main.m_iconSelect == 5)
+            {
+                tvIcons.Nodes.Add(root1);
+                tvIcons.Nodes.Add(root3);
+                tvIcons.Nodes.Add(root2);
+                tvIcons.Nodes.Add(root4);
+            }
+            #endregion
+
+            foreach (TreeNode node in tvIcons.Nodes)
+            {
+                foreach (TreeNode cnode in node.Nodes)
+                {
+                    cnode.NodeFont = nameFont;
+                }
+            }
+
+            tvIcons.TreeViewNodeSorter = new NodeSorter();
+            tvIcons.Sort();
+
+            if (tvIcons.SelectedNode != null)
+                tvIcons.SelectedNode.Checked = false;
+        }
+
+        private void tvIcons_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            TreeNode tn = tvIcons.SelectedNode;
+
+            if (tn.Name == "" || tn.Name == null)
+            {
+                return;
+            }
+
+            Byte[] bytes;
+            
+            //Currently DDS can only load files, so we'll be loading one file at a time
+
+            //Load our bitmap
+            FileStream fs = new FileStream(tn.Name, FileMode.Open, FileAccess.Read);
+            bytes = new byte[fs.Length];
+            fs.Read(bytes, 0, (int)fs.Length);
+            fs.Close();
+
+            //Decode our DDS
+            Bitmap btm = DDSReader.DDSReader.LoadImage(bytes);
+
+            //Add it to our Background Image and exit.
+            pnlImage1.BackgroundImage = btm;
+        }
+
+        private void Icons_Click(object sender, EventArgs e)
+        {
+            if (pnlImage1.BackgroundImage == null)
+            {
+                return;
+            }
+
+            int x = ((MouseEventArgs)e).X;
+            int y = ((MouseEventArgs)e).Y;
+            int result = 0;
+            string resultString = tvIcons.SelectedNode.Text;
+
+            #region Clean up String
+            resultString = resultString.Substring(0, resultString.Length-4);
+            resultString = resultString.Substring(7);
+            #endregion
+
+            try
+            {
+                result = (x / 42) + ((y / 42) * 6) + ((int.Parse(resultString)-1)*36);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.ToString());
+            }
+
+            if (((MouseEventArgs)e).Button == MouseButtons.Left)
+            {
+                tbIconID.Text = result.ToString();
+            }
+
+            if (((MouseEventArgs)e).Button == MouseButtons.Right)
+            {
+                tbIconTypeID.Text = result.ToString();
+            }
+        }
+
+        private void tbIconID_TextChanged(object sender, EventArgs e)
+        {
+            int iconID = 0;
+            try
+            {
+                iconID = int.Parse(tbIconID.Text);
+            }
+            catch
+            {
+                pbIconID.Image = pbIconID.ErrorImage;
+            }
+
+            string filename;
+            Bitmap Icon;
+
+            #region Determin the name of the file to open
+            if ((tvIcons.SelectedNode != null) && (tvIcons.SelectedNode.Name != null) && (tvIcons.SelectedNode.Name != ""))
+            {
+                filename = tvIcons.SelectedNode.Text;
+                filename = filename.Substring(0, 7);
+            }
+            else
+            {
+                MessageBox.Show("Manual Input not handled yet");
+                return;
+            }
+            #endregion
+
+            Byte[] bytes;
+            Rectangle srcRect;
+            Rectangle dstRect;
+            
+            int a = iconID / 36;
+            int b = iconID - (a * 36);
+
+            a = a + 1;
+
+            filename = filename + a.ToString() + ".dds";
+
+            //Load our bitmap
+            FileStream fs = new FileStream("Icons/" + filename, FileMode.Open, FileAccess.Read);
+            bytes = new byte[fs.Length];
+            fs.Read(bytes, 0, (int)fs.Length);
+            fs.Close();
+
+            //Decode our DDS
+            Icon = DDSReader.DDSReader.LoadImage(bytes);
+
+            //Figure out the X/Y Location of our icon
+            int x = (b % 6);
+            int y = (b / 6);
+
+            //Create our intended image size
+            srcRect = new Rectangle(x * 42, y * 42, 42, 42);
+            dstRect = new Rectangle(0, 0, 42, 42);
+
+            Bitmap btm = new Bitmap(42, 42);
+            using (Graphics g = Graphics.FromImage(btm))
+            {
+                g.DrawImage(Icon, dstRect, srcRect, GraphicsUnit.Pixel);
+            }
+            
+            pbIconID.Image = btm;
+            pbIcon.Image = btm;
+        }
+
+        private void tbIconTypeID_TextChanged(object sender, EventArgs e)
+        {
+            int iconTypeID = 0;
+            try
+            {
+                iconTypeID = int.Parse(tbIconTypeID.Text);
+            }
+            catch
+            {
+                pbIconTypeID.Image = pbIconTypeID.ErrorImage;
+            }
+
+            string filename;
+            Bitmap Icon;
+
+            #region Determin the name of the file to open
+            if ((tvIcons.SelectedNode != null) && (tvIcons.SelectedNode.Name != null) && (tvIcons.SelectedNode.Name != ""))
+            {
+                filename = tvIcons.SelectedNode.Text;
+                filename = filename.Substring(0, 7);
+            }
+            else
+            {
+                MessageBox.Show("Manual Input not handled yet");
+                return;
+            }
+            #endregion
+
+            Byte[] bytes;
+            Rectangle srcRect;
+            Rectangle dstRect;
+            
+            int a = iconTypeID / 36;
+            int b = iconTypeID - (a * 36);
+
+            a = a + 1;
+
+            filename = filename + a.ToString() + ".dds";
+
+            //Load our bitmap
+            FileStream fs = new FileStream("Icons/" + filename, FileMode.Open, FileAccess.Read);
+            bytes = new byte[fs.Length];
+            fs.Read(bytes, 0, (int)fs.Length);
+            fs.Close();
+
+            //Decode our DDS
+            Icon = DDSReader.DDSReader.LoadImage(bytes);
+
+            //Figure out the X/Y Location of our icon
+            int x = (b % 6);
+            int y = (b / 6);
+
+            //Create our intended image size
+            srcRect = new Rectangle(x * 42, y * 42, 42, 42);
+            dstRect = new Rectangle(0, 0, 42, 42);
+
+            Bitmap btm = new Bitmap(42, 42);
+            using (Graphics g = Graphics.FromImage(btm))
+            {
+                g.DrawImage(Icon, dstRect, srcRect, GraphicsUnit.Pixel);
+            }
+
+            pbIconTypeID.Image = btm;
+            pbIcon.BackgroundImage = btm;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+        }
+
+        private void btnSelect_Click(object sender, EventArgs e)
+        {
+            if (tbIconID.Text != "")
+            {
+                Main.m_selectedIcon = int.Parse(tbIconID.Text);
+            }
+            if (tbIconTypeID.Text != "")
+            {
+                Main.m_selectedIconType = int.Parse(tbIconTypeID.Text);
+            }
+            this.DialogResult = DialogResult.OK;
+        }
+    }
+
+    class NodeSorter : System.Collections.IComparer
+    {
+        public int Compare(object x, object y)
+        {
+            TreeNode tx = (TreeNode)x;
+            TreeNode ty = (TreeNode)y;
+
+            if (tx.Text.Length < ty.Text.Length)
+            {
+                return -1;
+            }
+            else if (tx.Text.Length > ty.Text.Length)
+            {
+                return 1;
+            }
+            else return 0;
+        }
+    }
+
+}
