@@ -242,6 +242,9 @@ namespace EQ2Editors
                 pbWheelRotation.Image = WheelRotation.CounterClockwise;
             }
 
+            if (lbWheels.SelectedIndex >= 0)
+                ho.Wheels[lbWheels.SelectedIndex].Rotation = (byte)cmbRotation.SelectedIndex;
+
             // Re-runs the slot handler for all six boxes so the icons are redrawn under the new
             // mirroring. The handler never reads its EventArgs, so passing null is fine.
             this.txtSlot_TextChanged(this.txtSlot1, null);

@@ -35,7 +35,7 @@ namespace EQ2Editors
             {             
                 tn = new TreeNode();
                 tn.Name = filename;
-                tn.Text = filename.Substring(filename.LastIndexOf("\\") + 1);
+                tn.Text = Path.GetFileName(filename);
 
                 if (tn.Name.Contains("icon_is"))
                 {

@@ -1,0 +1,81 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace EQ2Editors
+{
+    public partial class Main : Form
+    {
+        public static EditorSettings Settings = new EditorSettings();
+        public static MySQL Database = new MySQL();
+
+        // Values handed back by the Search and IconSelect dialogs, and the icon category IconSelect
+        // lists (1 = Spell, 2 = Item, 3 = AA, 4 = HO, 5 = All).
+        public static int m_searchResult;
+        public static int m_selectedIcon;
+        public static int m_selectedIconType;
+        public static int m_iconSelect;
+
+        // Sheet file prefixes by icon type, as IconSelect names them.
+        private static readonly string[] m_iconPrefixes = { "", "icon_ss", "icon_is", "icon_as", "icon_os" };
+
+        public Main()
+        {
+            InitializeComponent();
+        }
+
+        private void Main_Load(object sender, EventArgs e)
+        {
+            if (File.Exists("Settings.xml"))
+            {
+                Settings.Load();
+                Database.OpenConnection();
+            }
+            else
+            {
+                new DatabaseSettings().ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Cuts the 42x42 icon id from its 6 x 6 sheet in Icons/; null when the sheet is not there.
+        /// </summary>
+        public static Bitmap GetBitmap(int id, int iconType)
+        {
+            string filename = "Icons/" + m_iconPrefixes[iconType] + (id / 36 + 1) + ".dds";
+            if (!File.Exists(filename))
+                return null;
+
+            Bitmap sheet = DDSReader.DDSReader.LoadImage(File.ReadAllBytes(filename));
+            int b = id % 36;
+
+            Bitmap btm = new Bitmap(42, 42);
+            using (Graphics g = Graphics.FromImage(btm))
+            {
+                g.DrawImage(sheet, new Rectangle(0, 0, 42, 42), new Rectangle((b % 6) * 42, (b / 6) * 42, 42, 42), GraphicsUnit.Pixel);
+            }
+            return btm;
+        }
+
+        private void newToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            heroicOPEditor.New();
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            heroicOPEditor.Open();
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            heroicOPEditor.Save();
+        }
+
+        private void databaseSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new DatabaseSettings().ShowDialog(this);
+        }
+    }
+}
