@@ -274,6 +274,8 @@ namespace EQ2Editors.Tests
             Output output = new Output(new List<String> { "first", "second" });
             output.Show();
             Equal("first \nsecond \n", Field<RichTextBox>(output, "rtbOutput").Text);
+            Click(output, "btnCopy");
+            Equal("first \nsecond \n", Clipboard.GetText());
         }
     }
 }

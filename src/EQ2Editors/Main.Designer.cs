@@ -89,6 +89,7 @@ namespace EQ2Editors
             // 
             // heroicOPEditor
             // 
+            this.heroicOPEditor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.heroicOPEditor.Location = new System.Drawing.Point(0, 24);
             this.heroicOPEditor.Name = "heroicOPEditor";
             this.heroicOPEditor.Size = new System.Drawing.Size(631, 787);
