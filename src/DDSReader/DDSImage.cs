@@ -54,6 +54,7 @@ namespace DDSReader
                     DecodeMasked( format );
                     break;
                 case PixelFormat.DXT1:
+                case PixelFormat.ATI1N:
                     DecodeBlocks( 8, format );
                     break;
                 case PixelFormat.DXT2:
@@ -63,9 +64,6 @@ namespace DDSReader
                 case PixelFormat.RXGB:
                 case PixelFormat.THREEDC:
                     DecodeBlocks( 16, format );
-                    break;
-                case PixelFormat.ATI1N:
-                    DecodeBlocks( 8, format );
                     break;
                 case PixelFormat.A16B16G16R16:
                     DecodeChannels( 4, 2, false );

@@ -7,14 +7,11 @@ namespace EQ2Editors
 {
     public partial class Search : Form
     {
-        private SearchType m_type;
-
         public Search(SearchType type)
         {
             InitializeComponent();
 
-            m_type = type;
-            if (m_type == SearchType.HeroicOP)
+            if (type == SearchType.HeroicOP)
             {
                 Text = "Heroic OP " + Text;
                 colName.Text = "Starter Class";
