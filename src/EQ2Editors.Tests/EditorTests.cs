@@ -143,6 +143,7 @@ namespace EQ2Editors.Tests
         public static void SaveNewChainWithWheelThenOpenIt()
         {
             AddSpells();
+            WriteSheet();
             HeroicOPEditor editor = ShowEditor();
             editor.New();
             Field<ComboBox>(editor, "cmbClass").SelectedIndex = 3;
@@ -163,8 +164,11 @@ namespace EQ2Editors.Tests
             Equal("2,5", Scalar("SELECT CONCAT(starter_class, ',', first_ability) FROM ho_starter_chains WHERE id = " + id));
             Equal("1,9001,7,65535", Scalar("SELECT GROUP_CONCAT(CONCAT_WS(',', `order`, spell_id, first_ability, second_ability)) FROM ho_wheel WHERE starter_id = " + id));
 
+            PictureBox slot1 = Field<PictureBox>(editor, "pbWheel1");
+            Check(slot1.Image != null, "slot 1 drawn");
             editor.New();
             Equal(0, wheels.Items.Count);
+            Check(slot1.Image == null, "New clears the slot icons");
             PickInSearch(null, id, editor.Open);
             Equal("5", Text(editor, "txtAbility1"));
             Equal(3, Field<ComboBox>(editor, "cmbClass").SelectedIndex);

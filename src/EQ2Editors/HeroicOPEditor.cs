@@ -302,7 +302,7 @@ namespace EQ2Editors
             cmbRotation.SelectedIndex = 0;
 
             // These assignments reach a wheel only if one is still selected. Clearing lbWheels
-            // above normally leaves nothing selected.
+            // above normally leaves nothing selected, so the icons are cleared by hand below.
             txtSlot1.Text = "65535";
             txtSlot2.Text = "65535";
             txtSlot3.Text = "65535";
@@ -311,6 +311,13 @@ namespace EQ2Editors
             txtSlot6.Text = "65535";
 
             txtSpellID.Text = String.Empty;
+
+            pbWheel1.Image = null;
+            pbWheel2.Image = null;
+            pbWheel3.Image = null;
+            pbWheel4.Image = null;
+            pbWheel5.Image = null;
+            pbWheel6.Image = null;
         }
 
         public void New()
