@@ -103,6 +103,9 @@ namespace EQ2Editors.Tests
                 Main.Database.CloseConnection();
                 DatabaseSettings dialog = new DatabaseSettings();
                 dialog.Show();
+                CloseMessageBox();
+                Click(dialog, "btnSave");
+                Check(!Main.Database.IsConnected, "a failed connect leaves no connection");
                 Text(dialog, "txtPassword", password);
                 Click(dialog, "btnSave");
 
@@ -183,22 +186,22 @@ namespace EQ2Editors.Tests
             AddSpells();
             Scalar("INSERT INTO ho_starter_chains (starter_class, first_ability) VALUES (4, 9)");
             string id = Scalar("SELECT MAX(id) FROM ho_starter_chains").ToString();
-            Scalar("INSERT INTO ho_wheel (starter_id, `order`, spell_id) VALUES (" + id + ", 0, 9001), (" + id + ", 0, 9002)");
+            Scalar("INSERT INTO ho_wheel (starter_id, `order`, spell_id) VALUES (" + id + ", 0, 9001), (" + id + ", 0, 9002), (" + id + ", 1, 0)");
 
             HeroicOPEditor editor = ShowEditor();
             PickInSearch(null, id, editor.Open);
             ListBox wheels = Field<ListBox>(editor, "lbWheels");
-            Equal(2, wheels.Items.Count);
+            Equal(3, wheels.Items.Count);
             wheels.SelectedIndex = wheels.Items.IndexOf("Fireball");
             Click(editor, "btnDeleteWheel");
-            wheels.SelectedIndex = 0;
+            wheels.SelectedIndex = wheels.Items.IndexOf("Dragon's Breath");
             Field<ComboBox>(editor, "cmbRotation").SelectedIndex = 2;
             Text(editor, "txtAbility2", "11");
             CloseMessageBox();
             editor.Save();
 
             Equal("9,11", Scalar("SELECT CONCAT(first_ability, ',', second_ability) FROM ho_starter_chains WHERE id = " + id));
-            Equal("2,9002", Scalar("SELECT GROUP_CONCAT(CONCAT(`order`, ',', spell_id)) FROM ho_wheel WHERE starter_id = " + id));
+            Equal("1,0,2,9002", Scalar("SELECT GROUP_CONCAT(CONCAT(`order`, ',', spell_id) ORDER BY spell_id) FROM ho_wheel WHERE starter_id = " + id));
         }
 
         public static void CounterClockwiseMirrorsSlotsTwoToSix()
@@ -224,12 +227,29 @@ namespace EQ2Editors.Tests
             {
                 TreeView tree = Field<TreeView>(form, "tvIcons");
                 Equal(1, tree.Nodes.Count);
-                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "icon_os1.dds");
+                TreeNode sheet = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "icon_os1.dds");
+                tree.SelectedNode = sheet;
                 Call(form, "Icons_Click", form, new MouseEventArgs(MouseButtons.Left, 1, 50, 60, 0));
                 Call(form, "Icons_Click", form, new MouseEventArgs(MouseButtons.Right, 1, 200, 10, 0));
                 Equal("7", Text(form, "tbIconID"));
                 Equal("4", Text(form, "tbIconTypeID"));
-                Check(Field<PictureBox>(form, "pbIconID").Image != null, "icon previewed");
+                PictureBox preview = Field<PictureBox>(form, "pbIconID");
+                Check(preview.Image != null, "icon previewed");
+
+                // A click on the sheet while its category is selected picks nothing.
+                tree.SelectedNode = tree.Nodes[0];
+                Call(form, "Icons_Click", form, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                Equal("7", Text(form, "tbIconID"));
+                tree.SelectedNode = sheet;
+
+                // An id past the last sheet shows the error image; text that is no number is not selected.
+                Text(form, "tbIconID", "36");
+                Equal(preview.ErrorImage, preview.Image);
+                Text(form, "tbIconID", "x");
+                Func<string> message = CloseMessageBox();
+                Click(form, "btnSelect");
+                Equal("Not a valid number!", message());
+                Text(form, "tbIconID", "7");
                 Click(form, "btnSelect");
             });
             Click(editor, "btnAbility1Select");

@@ -369,11 +369,12 @@ namespace EQ2Editors
                 reader.Close();
             }
 
-            // The inner join loads only the wheels whose spell_id has a matching row in spells.
-            // Column 0 is the spell name and becomes the list entry.
+            // The left join loads every wheel of the chain, also those with no spell picked yet.
+            // Column 0 is the spell name and becomes the list entry; a wheel with no spell is
+            // labelled with its 1-based position, as btnNewWheel_Click labels a new one.
             reader = Main.Database.Select("SELECT s.name, ho.`order`, ho.spell_id, ho.first_ability, ho.second_ability, ho.third_ability, ho.fourth_ability, ho.fifth_ability, ho.sixth_ability\n" +
-                                           "FROM spells s\n" +
-                                           "INNER JOIN ho_wheel ho\n" +
+                                           "FROM ho_wheel ho\n" +
+                                           "LEFT JOIN spells s\n" +
                                            "ON ho.spell_id = s.id\n" +
                                            "WHERE ho.starter_id = {0}", id);
             if (reader != null)
@@ -396,7 +397,7 @@ namespace EQ2Editors
                     wheel.Ability6 = reader.GetUInt16(8);
 
                     this.ho.Wheels.Add(wheel);
-                    this.lbWheels.Items.Add(reader.GetString(0));
+                    this.lbWheels.Items.Add(reader.IsDBNull(0) ? (object)(this.lbWheels.Items.Count + 1) : reader.GetString(0));
                 }
 
                 reader.Close();

@@ -141,7 +141,7 @@ namespace EQ2Editors
 
         private void Icons_Click(object sender, EventArgs e)
         {
-            if (pnlImage1.BackgroundImage == null)
+            if (pnlImage1.BackgroundImage == null || tvIcons.SelectedNode.Name == "")
             {
                 return;
             }
@@ -186,6 +186,7 @@ namespace EQ2Editors
             catch
             {
                 pbIconID.Image = pbIconID.ErrorImage;
+                return;
             }
 
             string filename;
@@ -215,6 +216,13 @@ namespace EQ2Editors
 
             filename = filename + a.ToString() + ".dds";
 
+            //An id past the last sheet has no file to load
+            if (!File.Exists("Icons/" + filename))
+            {
+                pbIconID.Image = pbIconID.ErrorImage;
+                return;
+            }
+
             //Load our bitmap
             FileStream fs = new FileStream("Icons/" + filename, FileMode.Open, FileAccess.Read);
             bytes = new byte[fs.Length];
@@ -237,6 +245,7 @@ namespace EQ2Editors
             {
                 g.DrawImage(Icon, dstRect, srcRect, GraphicsUnit.Pixel);
             }
+            Icon.Dispose();
             
             pbIconID.Image = btm;
             pbIcon.Image = btm;
@@ -252,6 +261,7 @@ namespace EQ2Editors
             catch
             {
                 pbIconTypeID.Image = pbIconTypeID.ErrorImage;
+                return;
             }
 
             string filename;
@@ -281,6 +291,13 @@ namespace EQ2Editors
 
             filename = filename + a.ToString() + ".dds";
 
+            //An id past the last sheet has no file to load
+            if (!File.Exists("Icons/" + filename))
+            {
+                pbIconTypeID.Image = pbIconTypeID.ErrorImage;
+                return;
+            }
+
             //Load our bitmap
             FileStream fs = new FileStream("Icons/" + filename, FileMode.Open, FileAccess.Read);
             bytes = new byte[fs.Length];
@@ -303,6 +320,7 @@ namespace EQ2Editors
             {
                 g.DrawImage(Icon, dstRect, srcRect, GraphicsUnit.Pixel);
             }
+            Icon.Dispose();
 
             pbIconTypeID.Image = btm;
             pbIcon.BackgroundImage = btm;
@@ -315,13 +333,21 @@ namespace EQ2Editors
 
         private void btnSelect_Click(object sender, EventArgs e)
         {
-            if (tbIconID.Text != "")
+            try
             {
-                Main.m_selectedIcon = int.Parse(tbIconID.Text);
+                if (tbIconID.Text != "")
+                {
+                    Main.m_selectedIcon = int.Parse(tbIconID.Text);
+                }
+                if (tbIconTypeID.Text != "")
+                {
+                    Main.m_selectedIconType = int.Parse(tbIconTypeID.Text);
+                }
             }
-            if (tbIconTypeID.Text != "")
+            catch
             {
-                Main.m_selectedIconType = int.Parse(tbIconTypeID.Text);
+                MessageBox.Show("Not a valid number!");
+                return;
             }
             this.DialogResult = DialogResult.OK;
         }
@@ -342,7 +368,7 @@ namespace EQ2Editors
             {
                 return 1;
             }
-            else return 0;
+            else return String.CompareOrdinal(tx.Text, ty.Text);
         }
     }
 

@@ -55,6 +55,7 @@ namespace EQ2Editors
             {
                 g.DrawImage(sheet, new Rectangle(0, 0, 42, 42), new Rectangle((b % 6) * 42, (b / 6) * 42, 42, 42), GraphicsUnit.Pixel);
             }
+            sheet.Dispose();
             return btm;
         }
 

@@ -99,6 +99,7 @@ namespace EQ2Editors
             if (m_connection != null)
             {
                 m_connection.Close();
+                m_connection = null;
             }
         }
 
