@@ -10,8 +10,7 @@ namespace DDSReader
     }
 
     /// <summary>
-    /// Names are matched by member name, so the DTX5 spelling stays as it is; members carry
-    /// implicit values from zero in declaration order.
+    /// Members carry implicit values from zero in declaration order.
     /// </summary>
     enum PixelFormat
     {
@@ -26,7 +25,7 @@ namespace DDSReader
         DXT3,   // Compressed
 
         DXT4,   // Compressed
-        DTX5,   // Compressed
+        DXT5,   // Compressed
 
         THREEDC,    // Compressed - NVidia Normal Map (I think).
 

@@ -60,7 +60,7 @@ namespace DDSReader
                 case PixelFormat.DXT2:
                 case PixelFormat.DXT3:
                 case PixelFormat.DXT4:
-                case PixelFormat.DTX5:
+                case PixelFormat.DXT5:
                 case PixelFormat.RXGB:
                 case PixelFormat.THREEDC:
                     DecodeBlocks( 16, format );
@@ -125,7 +125,7 @@ namespace DDSReader
                     case "DXT2": return ( PixelFormat.DXT2 );
                     case "DXT3": return ( PixelFormat.DXT3 );
                     case "DXT4": return ( PixelFormat.DXT4 );
-                    case "DXT5": return ( PixelFormat.DTX5 );
+                    case "DXT5": return ( PixelFormat.DXT5 );
                     case "ATI2": return ( PixelFormat.THREEDC );
                     case "ATI1": return ( PixelFormat.ATI1N );
                     case "RXGB": return ( PixelFormat.RXGB );

@@ -7,14 +7,11 @@ namespace EQ2Editors {
         HO
     }
 
-    /// <summary>
-    /// Apperance keeps its spelling because other code refers to it by this name.
-    /// </summary>
     public enum SearchType {
         Spells,
         SpellVisuals,
         VisualStates,
-        Apperance,
+        Appearance,
         HeroicOP
     }
 }
