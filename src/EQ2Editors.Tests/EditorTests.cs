@@ -84,11 +84,11 @@ namespace EQ2Editors.Tests
         public static void GetBitmapCutsTheIconFromItsSheet()
         {
             WriteSheet();
-            Bitmap icon = Main.GetBitmap(7, 4);
+            Bitmap icon = Main.GetBitmap(7, IconType.HO);
             Equal(Color.FromArgb(255, 255, 0, 0), icon.GetPixel(0, 0));
             Equal(Color.FromArgb(255, 255, 0, 0), icon.GetPixel(41, 41));
-            Equal(0, (int)Main.GetBitmap(8, 4).GetPixel(0, 0).A);
-            Check(Main.GetBitmap(65535, 4) == null, "no sheet, no icon");
+            Equal(0, (int)Main.GetBitmap(8, IconType.HO).GetPixel(0, 0).A);
+            Check(Main.GetBitmap(65535, IconType.HO) == null, "no sheet, no icon");
         }
 
         public static void SettingsDialogSavesAndReconnects()
@@ -261,13 +261,13 @@ namespace EQ2Editors.Tests
         {
             WriteSheet();
             File.WriteAllBytes("Icons/icon_is1.dds", File.ReadAllBytes("Icons/icon_os1.dds"));
-            foreach (int category in new int[] { 2, 5 })
+            foreach (IconType category in new IconType[] { IconType.Item, IconType.All })
             {
                 Main.m_iconSelect = category;
                 IconSelect dialog = new IconSelect();
                 dialog.Show();
                 TreeView tree = Field<TreeView>(dialog, "tvIcons");
-                Equal(category == 2 ? "Item Icons" : "Item Icons,Spell Icons,AA Icons,HO Icons", string.Join(",", tree.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t == "Item Icons" ? 0 : t == "Spell Icons" ? 1 : t == "AA Icons" ? 2 : 3)));
+                Equal(category == IconType.Item ? "Item Icons" : "Item Icons,Spell Icons,AA Icons,HO Icons", string.Join(",", tree.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t == "Item Icons" ? 0 : t == "Spell Icons" ? 1 : t == "AA Icons" ? 2 : 3)));
                 Equal("icon_is1.dds", tree.Nodes.Cast<TreeNode>().First(n => n.Text == "Item Icons").Nodes[0].Text);
                 dialog.Dispose();
             }

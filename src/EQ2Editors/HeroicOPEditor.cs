@@ -19,8 +19,8 @@ namespace EQ2Editors
 
         private void btnAbilitySelect_Click(object sender, EventArgs e)
         {
-            // The same icon type 4 is passed to Main.GetBitmap when the chosen icon is drawn.
-            Main.m_iconSelect = 4;
+            // The same icon type is passed to Main.GetBitmap when the chosen icon is drawn.
+            Main.m_iconSelect = IconType.HO;
 
             IconSelect form = new IconSelect();
             if (form.ShowDialog() != System.Windows.Forms.DialogResult.OK)
@@ -118,12 +118,12 @@ namespace EQ2Editors
                 return;
             }
 
-            pb.Image = Main.GetBitmap(ability, 4);
+            pb.Image = Main.GetBitmap(ability, IconType.HO);
         }
 
         private void btnSlot_Click(object sender, EventArgs e)
         {
-            Main.m_iconSelect = 4;
+            Main.m_iconSelect = IconType.HO;
 
             IconSelect form = new IconSelect();
             if (form.ShowDialog() != System.Windows.Forms.DialogResult.OK)
@@ -224,7 +224,7 @@ namespace EQ2Editors
                 return;
             }
 
-            pb.Image = Main.GetBitmap(slot, 4);
+            pb.Image = Main.GetBitmap(slot, IconType.HO);
         }
 
         private void cmbRotation_SelectedIndexChanged(object sender, EventArgs e)

@@ -61,35 +61,35 @@ namespace EQ2Editors
 
             #region Set Selection Category
             //1 = Spell, 2 = Item, 3 = AA, 4 = HO, 5 = ALL
-            if (Main.m_iconSelect == 2)
+            if (Main.m_iconSelect == IconType.Item)
             {
                 tvIcons.Nodes.Add(root1);
 
                 Text = "Item " + Text;
             }
 
-            if (Main.m_iconSelect == 1)
+            if (Main.m_iconSelect == IconType.Spell)
             {
                 tvIcons.Nodes.Add(root3);
 
                 Text = "Spell " + Text;
             }
 
-            if (Main.m_iconSelect == 3)
+            if (Main.m_iconSelect == IconType.AA)
             {
                 tvIcons.Nodes.Add(root2);
                 
                 Text = "AA " + Text;
             }
 
-            if (Main.m_iconSelect == 4)
+            if (Main.m_iconSelect == IconType.HO)
             {
                 tvIcons.Nodes.Add(root4);
 
                 Text = "HO " + Text;
             }
 
-            if (Main.m_iconSelect == 5)
+            if (Main.m_iconSelect == IconType.All)
             {
                 tvIcons.Nodes.Add(root1);
                 tvIcons.Nodes.Add(root3);

@@ -11,11 +11,11 @@ namespace EQ2Editors
         public static MySQL Database = new MySQL();
 
         // Values handed back by the Search and IconSelect dialogs, and the icon category IconSelect
-        // lists (1 = Spell, 2 = Item, 3 = AA, 4 = HO, 5 = All).
+        // lists.
         public static int m_searchResult;
         public static int m_selectedIcon;
         public static int m_selectedIconType;
-        public static int m_iconSelect;
+        public static IconType m_iconSelect;
 
         // Sheet file prefixes by icon type, as IconSelect names them.
         private static readonly string[] m_iconPrefixes = { "", "icon_ss", "icon_is", "icon_as", "icon_os" };
@@ -41,9 +41,9 @@ namespace EQ2Editors
         /// <summary>
         /// Cuts the 42x42 icon id from its 6 x 6 sheet in Icons/; null when the sheet is not there.
         /// </summary>
-        public static Bitmap GetBitmap(int id, int iconType)
+        public static Bitmap GetBitmap(int id, IconType iconType)
         {
-            string filename = "Icons/" + m_iconPrefixes[iconType] + (id / 36 + 1) + ".dds";
+            string filename = "Icons/" + m_iconPrefixes[(int)iconType] + (id / 36 + 1) + ".dds";
             if (!File.Exists(filename))
                 return null;
 
