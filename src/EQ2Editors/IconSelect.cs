@@ -21,15 +21,15 @@ namespace EQ2Editors
         {
             Font nameFont = new Font(tvIcons.Font, FontStyle.Regular);
             TreeNode tn;
-            TreeNode root1 = new TreeNode();
-            TreeNode root2 = new TreeNode();
-            TreeNode root3 = new TreeNode();
-            TreeNode root4 = new TreeNode();
+            TreeNode itemRoot = new TreeNode();
+            TreeNode aaRoot = new TreeNode();
+            TreeNode spellRoot = new TreeNode();
+            TreeNode hoRoot = new TreeNode();
 
-            root1.Text = "Item Icons";
-            root2.Text = "AA Icons";
-            root3.Text = "Spell Icons";
-            root4.Text = "HO Icons";
+            itemRoot.Text = "Item Icons";
+            aaRoot.Text = "AA Icons";
+            spellRoot.Text = "Spell Icons";
+            hoRoot.Text = "HO Icons";
 
             foreach (string filename in Directory.EnumerateFiles("./Icons","*.dds"))
             {             
@@ -39,22 +39,22 @@ namespace EQ2Editors
 
                 if (tn.Name.Contains("icon_is"))
                 {
-                    root1.Nodes.Add(tn);
+                    itemRoot.Nodes.Add(tn);
                 }
 
                 if (tn.Name.Contains("icon_ss"))
                 {
-                    root3.Nodes.Add(tn);
+                    spellRoot.Nodes.Add(tn);
                 }
 
                 if (tn.Name.Contains("icon_os"))
                 {
-                    root4.Nodes.Add(tn);
+                    hoRoot.Nodes.Add(tn);
                 }
 
                 if (tn.Name.Contains("icon_as"))
                 {
-                    root2.Nodes.Add(tn);
+                    aaRoot.Nodes.Add(tn);
                 }
                
             }
@@ -63,38 +63,38 @@ namespace EQ2Editors
             //1 = Spell, 2 = Item, 3 = AA, 4 = HO, 5 = ALL
             if (Main.m_iconSelect == IconType.Item)
             {
-                tvIcons.Nodes.Add(root1);
+                tvIcons.Nodes.Add(itemRoot);
 
                 Text = "Item " + Text;
             }
 
             if (Main.m_iconSelect == IconType.Spell)
             {
-                tvIcons.Nodes.Add(root3);
+                tvIcons.Nodes.Add(spellRoot);
 
                 Text = "Spell " + Text;
             }
 
             if (Main.m_iconSelect == IconType.AA)
             {
-                tvIcons.Nodes.Add(root2);
+                tvIcons.Nodes.Add(aaRoot);
                 
                 Text = "AA " + Text;
             }
 
             if (Main.m_iconSelect == IconType.HO)
             {
-                tvIcons.Nodes.Add(root4);
+                tvIcons.Nodes.Add(hoRoot);
 
                 Text = "HO " + Text;
             }
 
             if (Main.m_iconSelect == IconType.All)
             {
-                tvIcons.Nodes.Add(root1);
-                tvIcons.Nodes.Add(root3);
-                tvIcons.Nodes.Add(root2);
-                tvIcons.Nodes.Add(root4);
+                tvIcons.Nodes.Add(itemRoot);
+                tvIcons.Nodes.Add(spellRoot);
+                tvIcons.Nodes.Add(aaRoot);
+                tvIcons.Nodes.Add(hoRoot);
             }
             #endregion
 
@@ -190,7 +190,7 @@ namespace EQ2Editors
             }
 
             string filename;
-            Bitmap Icon;
+            Bitmap sheet;
 
             #region Determin the name of the file to open
             if ((tvIcons.SelectedNode != null) && (tvIcons.SelectedNode.Name != null) && (tvIcons.SelectedNode.Name != ""))
@@ -209,12 +209,12 @@ namespace EQ2Editors
             Rectangle srcRect;
             Rectangle dstRect;
             
-            int a = iconID / 36;
-            int b = iconID - (a * 36);
+            int sheetNumber = iconID / 36;
+            int index = iconID - (sheetNumber * 36);
 
-            a = a + 1;
+            sheetNumber = sheetNumber + 1;
 
-            filename = filename + a.ToString() + ".dds";
+            filename = filename + sheetNumber.ToString() + ".dds";
 
             //An id past the last sheet has no file to load
             if (!File.Exists("Icons/" + filename))
@@ -230,11 +230,11 @@ namespace EQ2Editors
             fs.Close();
 
             //Decode our DDS
-            Icon = DDSReader.DDSReader.LoadImage(bytes);
+            sheet = DDSReader.DDSReader.LoadImage(bytes);
 
             //Figure out the X/Y Location of our icon
-            int x = (b % 6);
-            int y = (b / 6);
+            int x = (index % 6);
+            int y = (index / 6);
 
             //Create our intended image size
             srcRect = new Rectangle(x * 42, y * 42, 42, 42);
@@ -243,9 +243,9 @@ namespace EQ2Editors
             Bitmap btm = new Bitmap(42, 42);
             using (Graphics g = Graphics.FromImage(btm))
             {
-                g.DrawImage(Icon, dstRect, srcRect, GraphicsUnit.Pixel);
+                g.DrawImage(sheet, dstRect, srcRect, GraphicsUnit.Pixel);
             }
-            Icon.Dispose();
+            sheet.Dispose();
             
             pbIconID.Image = btm;
             pbIcon.Image = btm;
@@ -265,7 +265,7 @@ namespace EQ2Editors
             }
 
             string filename;
-            Bitmap Icon;
+            Bitmap sheet;
 
             #region Determin the name of the file to open
             if ((tvIcons.SelectedNode != null) && (tvIcons.SelectedNode.Name != null) && (tvIcons.SelectedNode.Name != ""))
@@ -284,12 +284,12 @@ namespace EQ2Editors
             Rectangle srcRect;
             Rectangle dstRect;
             
-            int a = iconTypeID / 36;
-            int b = iconTypeID - (a * 36);
+            int sheetNumber = iconTypeID / 36;
+            int index = iconTypeID - (sheetNumber * 36);
 
-            a = a + 1;
+            sheetNumber = sheetNumber + 1;
 
-            filename = filename + a.ToString() + ".dds";
+            filename = filename + sheetNumber.ToString() + ".dds";
 
             //An id past the last sheet has no file to load
             if (!File.Exists("Icons/" + filename))
@@ -305,11 +305,11 @@ namespace EQ2Editors
             fs.Close();
 
             //Decode our DDS
-            Icon = DDSReader.DDSReader.LoadImage(bytes);
+            sheet = DDSReader.DDSReader.LoadImage(bytes);
 
             //Figure out the X/Y Location of our icon
-            int x = (b % 6);
-            int y = (b / 6);
+            int x = (index % 6);
+            int y = (index / 6);
 
             //Create our intended image size
             srcRect = new Rectangle(x * 42, y * 42, 42, 42);
@@ -318,9 +318,9 @@ namespace EQ2Editors
             Bitmap btm = new Bitmap(42, 42);
             using (Graphics g = Graphics.FromImage(btm))
             {
-                g.DrawImage(Icon, dstRect, srcRect, GraphicsUnit.Pixel);
+                g.DrawImage(sheet, dstRect, srcRect, GraphicsUnit.Pixel);
             }
-            Icon.Dispose();
+            sheet.Dispose();
 
             pbIconTypeID.Image = btm;
             pbIcon.BackgroundImage = btm;

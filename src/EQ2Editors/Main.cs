@@ -48,12 +48,12 @@ namespace EQ2Editors
                 return null;
 
             Bitmap sheet = DDSReader.DDSReader.LoadImage(File.ReadAllBytes(filename));
-            int b = id % 36;
+            int index = id % 36;
 
             Bitmap btm = new Bitmap(42, 42);
             using (Graphics g = Graphics.FromImage(btm))
             {
-                g.DrawImage(sheet, new Rectangle(0, 0, 42, 42), new Rectangle((b % 6) * 42, (b / 6) * 42, 42, 42), GraphicsUnit.Pixel);
+                g.DrawImage(sheet, new Rectangle(0, 0, 42, 42), new Rectangle((index % 6) * 42, (index / 6) * 42, 42, 42), GraphicsUnit.Pixel);
             }
             sheet.Dispose();
             return btm;
