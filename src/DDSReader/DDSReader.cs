@@ -13,12 +13,8 @@ namespace DDSReader
         public static Bitmap LoadImage( byte[] data )
         {
             // Decoding happens in the DDSImage constructor, so any format or header exception it
-            // raises reaches the caller from here.
-            DDSImage DDS = new DDSImage( data );
-
-            // Only the decoded bitmap is returned; the DDSImage wrapper is dropped once this
-            // returns.
-            return ( DDS.BitmapImage );
+            // raises reaches the caller from here. Only the decoded bitmap is returned.
+            return ( new DDSImage( data ).BitmapImage );
         }
 
         /// <summary>
