@@ -234,7 +234,7 @@ namespace EQ2Editors.Tests
                 Equal("7", Text(form, "tbIconID"));
                 Equal("4", Text(form, "tbIconTypeID"));
                 PictureBox preview = Field<PictureBox>(form, "pbIconID");
-                Check(preview.Image != null, "icon previewed");
+                Equal(Color.FromArgb(255, 255, 0, 0), ((Bitmap)preview.Image).GetPixel(20, 20));
 
                 // A click on the sheet while its category is selected picks nothing.
                 tree.SelectedNode = tree.Nodes[0];

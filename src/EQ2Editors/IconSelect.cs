@@ -190,7 +190,6 @@ namespace EQ2Editors
             }
 
             string filename;
-            Bitmap sheet;
 
             #region Determin the name of the file to open
             if ((tvIcons.SelectedNode != null) && (tvIcons.SelectedNode.Name != null) && (tvIcons.SelectedNode.Name != ""))
@@ -205,48 +204,14 @@ namespace EQ2Editors
             }
             #endregion
 
-            Byte[] bytes;
-            Rectangle srcRect;
-            Rectangle dstRect;
-            
-            int sheetNumber = iconID / 36;
-            int index = iconID - (sheetNumber * 36);
-
-            sheetNumber = sheetNumber + 1;
-
-            filename = filename + sheetNumber.ToString() + ".dds";
-
             //An id past the last sheet has no file to load
-            if (!File.Exists("Icons/" + filename))
+            Bitmap btm = Main.GetBitmap(iconID, filename);
+            if (btm == null)
             {
                 pbIconID.Image = pbIconID.ErrorImage;
                 return;
             }
 
-            //Load our bitmap
-            FileStream fs = new FileStream("Icons/" + filename, FileMode.Open, FileAccess.Read);
-            bytes = new byte[fs.Length];
-            fs.Read(bytes, 0, (int)fs.Length);
-            fs.Close();
-
-            //Decode our DDS
-            sheet = DDSReader.DDSReader.LoadImage(bytes);
-
-            //Figure out the X/Y Location of our icon
-            int x = (index % 6);
-            int y = (index / 6);
-
-            //Create our intended image size
-            srcRect = new Rectangle(x * 42, y * 42, 42, 42);
-            dstRect = new Rectangle(0, 0, 42, 42);
-
-            Bitmap btm = new Bitmap(42, 42);
-            using (Graphics g = Graphics.FromImage(btm))
-            {
-                g.DrawImage(sheet, dstRect, srcRect, GraphicsUnit.Pixel);
-            }
-            sheet.Dispose();
-            
             pbIconID.Image = btm;
             pbIcon.Image = btm;
         }
@@ -265,7 +230,6 @@ namespace EQ2Editors
             }
 
             string filename;
-            Bitmap sheet;
 
             #region Determin the name of the file to open
             if ((tvIcons.SelectedNode != null) && (tvIcons.SelectedNode.Name != null) && (tvIcons.SelectedNode.Name != ""))
@@ -280,47 +244,13 @@ namespace EQ2Editors
             }
             #endregion
 
-            Byte[] bytes;
-            Rectangle srcRect;
-            Rectangle dstRect;
-            
-            int sheetNumber = iconTypeID / 36;
-            int index = iconTypeID - (sheetNumber * 36);
-
-            sheetNumber = sheetNumber + 1;
-
-            filename = filename + sheetNumber.ToString() + ".dds";
-
             //An id past the last sheet has no file to load
-            if (!File.Exists("Icons/" + filename))
+            Bitmap btm = Main.GetBitmap(iconTypeID, filename);
+            if (btm == null)
             {
                 pbIconTypeID.Image = pbIconTypeID.ErrorImage;
                 return;
             }
-
-            //Load our bitmap
-            FileStream fs = new FileStream("Icons/" + filename, FileMode.Open, FileAccess.Read);
-            bytes = new byte[fs.Length];
-            fs.Read(bytes, 0, (int)fs.Length);
-            fs.Close();
-
-            //Decode our DDS
-            sheet = DDSReader.DDSReader.LoadImage(bytes);
-
-            //Figure out the X/Y Location of our icon
-            int x = (index % 6);
-            int y = (index / 6);
-
-            //Create our intended image size
-            srcRect = new Rectangle(x * 42, y * 42, 42, 42);
-            dstRect = new Rectangle(0, 0, 42, 42);
-
-            Bitmap btm = new Bitmap(42, 42);
-            using (Graphics g = Graphics.FromImage(btm))
-            {
-                g.DrawImage(sheet, dstRect, srcRect, GraphicsUnit.Pixel);
-            }
-            sheet.Dispose();
 
             pbIconTypeID.Image = btm;
             pbIcon.BackgroundImage = btm;

@@ -43,7 +43,15 @@ namespace EQ2Editors
         /// </summary>
         public static Bitmap GetBitmap(int id, IconType iconType)
         {
-            string filename = "Icons/" + m_iconPrefixes[(int)iconType] + (id / 36 + 1) + ".dds";
+            return GetBitmap(id, m_iconPrefixes[(int)iconType]);
+        }
+
+        /// <summary>
+        /// The same, from the sheets whose file names start with prefix, such as "icon_os".
+        /// </summary>
+        public static Bitmap GetBitmap(int id, string prefix)
+        {
+            string filename = "Icons/" + prefix + (id / 36 + 1) + ".dds";
             if (!File.Exists(filename))
                 return null;
 
