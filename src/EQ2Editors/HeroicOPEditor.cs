@@ -299,10 +299,15 @@ namespace EQ2Editors
             txtAbility6.Text = "65535";
 
             lbWheels.Items.Clear();
+            ClearWheel();
+        }
+
+        private void ClearWheel()
+        {
             cmbRotation.SelectedIndex = 0;
 
-            // These assignments reach a wheel only if one is still selected. Clearing lbWheels
-            // above normally leaves nothing selected, so the icons are cleared by hand below.
+            // These assignments reach a wheel only if one is still selected. Clearing or deleting from
+            // lbWheels normally leaves nothing selected, so the icons are cleared by hand below.
             txtSlot1.Text = "65535";
             txtSlot2.Text = "65535";
             txtSlot3.Text = "65535";
@@ -511,25 +516,8 @@ namespace EQ2Editors
             this.ho.Wheels.RemoveAt(lbWheels.SelectedIndex);
             this.lbWheels.Items.RemoveAt(lbWheels.SelectedIndex);
 
-            // Resetting the rotation and slot text does not touch the removed wheel. The icons are
-            // cleared by hand below.
-            cmbRotation.SelectedIndex = 0;
-
-            txtSlot1.Text = "65535";
-            txtSlot2.Text = "65535";
-            txtSlot3.Text = "65535";
-            txtSlot4.Text = "65535";
-            txtSlot5.Text = "65535";
-            txtSlot6.Text = "65535";
-
-            txtSpellID.Text = String.Empty;
-
-            pbWheel1.Image = null;
-            pbWheel2.Image = null;
-            pbWheel3.Image = null;
-            pbWheel4.Image = null;
-            pbWheel5.Image = null;
-            pbWheel6.Image = null;
+            // Resetting the rotation and slot text does not touch the removed wheel.
+            ClearWheel();
         }
     }
 }
